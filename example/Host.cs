@@ -13,6 +13,7 @@ var keyInput = new DemoKeyInput();
 var flags = BindingFlags.Instance | BindingFlags.NonPublic;
 typeof(DemoKeyInput).GetField("m_demo", flags).SetValue(keyInput, demo);
 typeof(Demo).GetMethod("Start", flags).Invoke(demo, null);
+var update = typeof(DemoKeyInput).GetMethod("Update", flags);
 while (true)
 {
 	Console.WriteLine(root.Find(child => child.gameObject.activeSelf)?.gameObject.name);
@@ -20,5 +21,5 @@ while (true)
 	{
 		break;
 	}
-	typeof(DemoKeyInput).GetMethod("Update", flags).Invoke(keyInput, null);
+	update.Invoke(keyInput, null);
 }
